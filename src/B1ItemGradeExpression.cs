@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+/// <summary>
+/// Unity serializes the public Key and Value fields because of this attribute.
+/// </summary>
+[System.Serializable]
+public class B1ItemGradeExpression
+{
+    public int Key;
+    public string Value;
+}
