@@ -1,0 +1,9 @@
+public class B1AdsManager
+{
+	public enum ShowResult
+	{
+		Failed,
+		Skipped,
+		Finished
+	}
+}
