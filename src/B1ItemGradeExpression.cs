@@ -1,10 +1,3 @@
-using System;
-using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-
 /// <summary>
 /// Unity serializes the public Key and Value fields because of this attribute.
 /// </summary>

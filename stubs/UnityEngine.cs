@@ -54,8 +54,3 @@ namespace UnityEngine
 		}
 	}
 }
-
-namespace UnityEngine.Events { }
-namespace UnityEngine.EventSystems { }
-namespace UnityEngine.SceneManagement { }
-namespace UnityEngine.UI { }
