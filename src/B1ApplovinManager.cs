@@ -14,7 +14,7 @@ public class B1ApplovinManager : MonoBehaviour
 	private void Awake()
 	{
 		_instance = this;
-		UnityEngine.Object.DontDestroyOnLoad(this);
+		DontDestroyOnLoad(this);
 	}
 
 	public void Initialize()
